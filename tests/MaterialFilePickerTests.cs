@@ -98,3 +98,13 @@ public class MaterialFilePickerTests {
 		Assert.Throws<InvalidOperationException> (picker.Start);
 	}
 }
+
+public class TypeRegistrationsTests {
+	[Fact]
+	public void RuntimeLooksUpTheLibrarysJavaClasses ()
+	{
+		Assert.Equal (typeof (BRARIREN.MaterialFilePicker.UI.FilePickerActivity), Java.Interop.TypeManager.GetJavaToManagedType ("com/brariren/materialfilepicker/ui/FilePickerActivity"));
+		Assert.Equal (typeof (BRARIREN.MaterialFilePicker.Utils.FileTypeUtils.FileType), Java.Interop.TypeManager.GetJavaToManagedType ("com/brariren/materialfilepicker/utils/FileTypeUtils$FileType"));
+		Assert.Null (Java.Interop.TypeManager.GetJavaToManagedType ("com/brariren/materialfilepicker/ui/FileListActivity"));
+	}
+}
