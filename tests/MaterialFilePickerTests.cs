@@ -25,6 +25,13 @@ class AppSupportFragment : Android.Support.V4.App.Fragment {
 	public override void StartActivityForResult (Intent intent, int requestCode) => Started.Add ((intent, requestCode));
 }
 
+// An app's subclass whose override Java reaches when it builds the intent for Start.
+class TaggingPicker : MaterialFilePicker {
+	public override Intent Intent {
+		get { return base.Intent.PutExtra ("tag", "from the app"); }
+	}
+}
+
 public class MaterialFilePickerTests {
 	const string PickerActivity = "com.brariren.materialfilepicker.ui.FilePickerActivity";
 
@@ -88,6 +95,15 @@ public class MaterialFilePickerTests {
 		Assert.Equal (PickerActivity, intent.Component.ClassName);
 		Assert.Equal ("/data", intent.GetStringExtra (Keys.ARG_PATH));
 		Assert.Empty (activity.Started);
+	}
+
+	[Fact]
+	public void StartLaunchesTheIntentOfASubclassOverride ()
+	{
+		var activity = new AppActivity ();
+		new TaggingPicker ().WithActivity (activity).Start ();
+
+		Assert.Equal ("from the app", Assert.Single (activity.Started).Intent.GetStringExtra ("tag"));
 	}
 
 	[Fact]

@@ -133,7 +133,7 @@ namespace Java.Interop {
 				peers.TryGetValue (handle, out peer);
 			for (var type = peer?.GetType (); type != null; type = type.BaseType) {
 				foreach (var member in type.GetMethods (AnyInstance | BindingFlags.DeclaredOnly)) {
-					var register = member.GetCustomAttribute<RegisterAttribute> ();
+					var register = member.GetCustomAttribute<RegisterAttribute> (false);
 					if (register?.Name != name || register.Signature != signature)
 						continue;
 					var parameters = member.GetParameters ().Select (p => p.ParameterType).ToArray ();
