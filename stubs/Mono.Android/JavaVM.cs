@@ -128,9 +128,7 @@ namespace Java.Interop {
 		public static object CallVirtual (object javaObject, string name, string signature, params object[] args)
 		{
 			var handle = HandleOf (javaObject);
-			Java.Lang.Object peer;
-			lock (sync)
-				peers.TryGetValue (handle, out peer);
+			var peer = Peer (handle);
 			for (var type = peer?.GetType (); type != null; type = type.BaseType) {
 				foreach (var member in type.GetMethods (AnyInstance | BindingFlags.DeclaredOnly)) {
 					var register = member.GetCustomAttribute<RegisterAttribute> (false);
