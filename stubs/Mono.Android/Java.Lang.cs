@@ -79,13 +79,14 @@ namespace Java.Lang {
 
 namespace Java.Util.Regex {
 	public sealed class Pattern : Java.Lang.Object {
-		readonly string regex;
+		readonly System.Text.RegularExpressions.Regex regex;
 
-		Pattern (string regex) { this.regex = regex; }
+		Pattern (string regex) { this.regex = new System.Text.RegularExpressions.Regex (regex); }
 
+		/// <summary>Compiles the expression, with .NET's syntax, close to Java's; a malformed one throws an ArgumentException, as Java's PatternSyntaxException is an IllegalArgumentException.</summary>
 		public static Pattern Compile (string regex) => new Pattern (regex);
 
-		public override string ToString () => regex;
+		public override string ToString () => regex.ToString ();
 	}
 }
 
