@@ -9,27 +9,27 @@ namespace BRARIREN.MaterialFilePicker
 		
 		// Metadata.xml XPath field reference: path="/package[@name='com.brariren.materialfilepicker']/class[@name='BuildConfig']/field[@name='APPLICATION_ID']"
 		[Register ("APPLICATION_ID")]
-		public const string ApplicationId = (string) "com.brariren.materialfilepicker";
+		public const string ApplicationId = "com.brariren.materialfilepicker";
 		
 		// Metadata.xml XPath field reference: path="/package[@name='com.brariren.materialfilepicker']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 		
 		// Metadata.xml XPath field reference: path="/package[@name='com.brariren.materialfilepicker']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 		
 		// Metadata.xml XPath field reference: path="/package[@name='com.brariren.materialfilepicker']/class[@name='BuildConfig']/field[@name='FLAVOR']"
 		[Register ("FLAVOR")]
-		public const string Flavor = (string) "";
+		public const string Flavor = "";
 		
 		// Metadata.xml XPath field reference: path="/package[@name='com.brariren.materialfilepicker']/class[@name='BuildConfig']/field[@name='VERSION_CODE']"
 		[Register ("VERSION_CODE")]
-		public const int VersionCode = (int) 13;
+		public const int VersionCode = 13;
 		
 		// Metadata.xml XPath field reference: path="/package[@name='com.brariren.materialfilepicker']/class[@name='BuildConfig']/field[@name='VERSION_NAME']"
 		[Register ("VERSION_NAME")]
-		public const string VersionName = (string) "1.3";
+		public const string VersionName = "1.3";
 
 		/// <summary>
 		/// One shared member cache ties this binding to its Java class. All handle and method
