@@ -209,7 +209,7 @@ namespace BRARIREN.MaterialFilePicker
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null activity is sent as a zero handle, which Java sees as null. The reference
 				// is only borrowed from the managed object, so nothing is freed after the call.
-				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+				__args [0] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 				// The Java builder returns an object reference; if it returns the same Java
 				// object, GetObject maps it back to the existing managed peer.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -279,7 +279,7 @@ namespace BRARIREN.MaterialFilePicker
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null class is sent as a zero handle. The handle belongs to the managed Class
 				// object and is not deleted here.
-				__args [0] = new JniArgumentValue ((customActivityClass == null) ? IntPtr.Zero : ((global::Java.Lang.Object) customActivityClass).Handle);
+				__args [0] = new JniArgumentValue ((customActivityClass == null) ? IntPtr.Zero : customActivityClass.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::BRARIREN.MaterialFilePicker.MaterialFilePicker> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -312,7 +312,7 @@ namespace BRARIREN.MaterialFilePicker
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null pattern reaches Java as null. The handle is borrowed, not created here,
 				// so the finally block has nothing to free.
-				__args [0] = new JniArgumentValue ((pattern == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pattern).Handle);
+				__args [0] = new JniArgumentValue ((pattern == null) ? IntPtr.Zero : pattern.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::BRARIREN.MaterialFilePicker.MaterialFilePicker> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -375,7 +375,7 @@ namespace BRARIREN.MaterialFilePicker
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// This is the platform Fragment overload. Support-library fragments go through
 				// WithSupportFragment, because the two types have different Java signatures.
-				__args [0] = new JniArgumentValue ((fragment == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fragment).Handle);
+				__args [0] = new JniArgumentValue ((fragment == null) ? IntPtr.Zero : fragment.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::BRARIREN.MaterialFilePicker.MaterialFilePicker> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -548,7 +548,7 @@ namespace BRARIREN.MaterialFilePicker
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null fragment is sent as a zero handle, and the handle is borrowed from the
 				// managed fragment.
-				__args [0] = new JniArgumentValue ((fragment == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fragment).Handle);
+				__args [0] = new JniArgumentValue ((fragment == null) ? IntPtr.Zero : fragment.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::BRARIREN.MaterialFilePicker.MaterialFilePicker> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
