@@ -56,15 +56,14 @@ namespace BRARIREN.MaterialFilePicker
 				return;
 
 			try {
-				JniObjectReference o;
 				// Creating the instance is split into start and finish steps. The Java object
 				// exists before the managed peer is registered, and FinishCreateInstance runs the
 				// Java constructor only once SetHandle has tied the two together.
-				o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var reference = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The local reference from StartCreateInstance is handed over to this object.
 				// TransferLocalRef lets SetHandle take ownership of it, so it must not be deleted
 				// here as well.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
