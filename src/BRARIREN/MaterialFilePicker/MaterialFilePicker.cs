@@ -598,13 +598,13 @@ namespace BRARIREN.MaterialFilePicker
 		{
 			// A null title is passed as a null Java reference rather than an empty string, so the
 			// Java side sees the same null it would get from the ICharSequence overload.
-			global::Java.Lang.String p1 = title == null ? null : new global::Java.Lang.String (title);
-			global::BRARIREN.MaterialFilePicker.MaterialFilePicker __result = WithTitle (p1);
+			global::Java.Lang.String java_title = title == null ? null : new global::Java.Lang.String (title);
+			global::BRARIREN.MaterialFilePicker.MaterialFilePicker __result = WithTitle (java_title);
 			// The temporary Java string exists only to cross into Java for this one call;
 			// disposing it right after releases its peer handle without waiting for the garbage
 			// collector. The returned builder does not depend on this managed wrapper staying
 			// alive.
-			p1?.Dispose ();
+			java_title?.Dispose ();
 			return __result;
 		}
 
